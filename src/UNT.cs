@@ -1,0 +1,17 @@
+using Think.Edifact.Parser.Attributes;
+
+namespace Think.Edifact.D96A.Segments;
+
+/// <summary>
+/// Message trailer segment with two required numeric elements.
+/// </summary>
+public class UNT : Parser.ISegment
+{
+    [Required]
+    [Order(1)]
+    public decimal F6350 { get; set; }
+
+    [Required]
+    [Order(2)]
+    public decimal F0062 { get; set; }
+}
