@@ -50,9 +50,8 @@ public class GID : ISegment
                 C174 = new ValueRange() { F6411 = ValueRange.MeasureUnitQualifier.KGM, F6314 = item.GrossWeight.Value }
             });
         }
-        // Null width or depth passes this test, since null != 0, and is then written as 0 below;
-        // only an explicit zero skips DIM.
-        if (item.Width != 0 && item.Depth != 0)
+        // DIM is written only when both width and depth are given and not zero.
+        if ((item.Width ?? 0) != 0 && (item.Depth ?? 0) != 0)
         {
             res.Add(new DIM()
             {

@@ -68,7 +68,7 @@ public class NAD : Parser.ISegment
     /// Returns the segments in this order: one NAD, an optional LOC, then for each contact a CTA
     /// followed by its COM segments. The order of the list is the order in which they are emitted.
     /// </summary>
-    public static IEnumerable<ISegment> CreatePartySegments(Party party, PartyQualifier type, CTA.ContactFunction? ctaType, string locType)
+    public static IEnumerable<ISegment> CreatePartySegments(Party party, PartyQualifier type, CTA.ContactFunction? ctaType = null, string locType = null)
     {
         var result = new List<ISegment>();
         // A null or empty Id drops C082 entirely, and a null or empty Name drops C080. F3055 is

@@ -1,4 +1,5 @@
 using Think.Edifact.D96A.Segments.SubSegments;
+using Think.Edifact.Parser;
 using Think.Edifact.Parser.Attributes;
 
 namespace Think.Edifact.D96A.Segments;

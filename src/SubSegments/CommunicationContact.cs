@@ -1,3 +1,4 @@
+using Think.Edifact.Parser;
 using Think.Edifact.Parser.Attributes;
 
 namespace Think.Edifact.D96A.Segments.SubSegments;

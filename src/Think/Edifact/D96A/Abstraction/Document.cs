@@ -214,7 +214,7 @@ public class Document : Parser.Abstraction.Document
             new UNZ
             {
                 F0036 = 1,
-                F0020 = "1",
+                F0020 = Identifier,
             }
         );
 
