@@ -1,4 +1,5 @@
 using System.Text.RegularExpressions;
+using Think.Edifact.Parser;
 using Think.Edifact.Parser.Abstraction;
 
 namespace Think.Edifact.D96A.Tests;
@@ -90,4 +91,10 @@ public static class Sample
     /// </summary>
     public static string Normalise(string text) =>
         Regex.Replace(text.ReplaceLineEndings("\n"), @"(?<=ZZZ\+)\d{6}:\d{4}(?=\+)", "240601:1200");
+
+    /// <summary>
+    /// The segments as text, one a line, without UNA header.
+    /// </summary>
+    public static string Write(IEnumerable<ISegment> segments) =>
+        new RawDocument { Segments = segments.ToList(), AddHeader = false }.ToString().ReplaceLineEndings("\n");
 }

@@ -26,11 +26,11 @@ public class Document : Parser.Abstraction.Document
             new UNB
             {
                 S001 = new UNB.S001_Data { F0001 = "UNOA", F0002 = 3 },
-                S002 = new GLN { F0004 = Sender.Id, F0007 = Sender.Qualifier ?? "14" },
+                S002 = new GLN { F0004 = Sender?.Id, F0007 = Sender?.Qualifier ?? "14" },
                 S003 = new GLN
                 {
-                    F0004 = MessageReceiver ?? Forwarder.Id,
-                    F0007 = MessageReceiverQualifier ?? Forwarder.Qualifier ?? "14",
+                    F0004 = MessageReceiver ?? Forwarder?.Id,
+                    F0007 = MessageReceiverQualifier ?? Forwarder?.Qualifier ?? "14",
                 },
                 S004 = new DateTimeSegment { DateTime = DateTime.Now },
                 F0020 = Identifier,
