@@ -91,12 +91,8 @@ public class DateTimePeriodQualifier : SubSegmentBase
         DeliveryDateLatest = 63,
         DeliveryDateEarliest = 64,
         ProductionOrManufactureDate = 94,
-        /// <summary>
-        /// Shares 132 with the departure member below, so casting 132 and formatting the result may
-        /// yield either name.
-        /// </summary>
         TransportMeansArrivalDateTimeEstimated = 132,
-        TransportMeansDepartureDateTimeEstimated = 132,
+        TransportMeansDepartureDateTimeEstimated = 133,
         OrderDate = 137,
         TransportMeansDepartureDateTimeScheduled = 189,
         TransportMeansArrivalDateTimeScheduled = 232,

@@ -74,8 +74,8 @@ public class RawDocument : IRawDocument
         SegmentParser parser = new SegmentParser(logger, this);
         // Splitting on the terminator leaves an empty trailing piece after the last terminator,
         // which is still passed to ParseSegment. A terminator escaped with the release indicator
-        // is also split here.
-        this.Segments = data.Split(SegmentTerminator).Select(x => parser.ParseSegment(x.Trim())).ToList();
+        // does not split.
+        this.Segments = data.Tokenize(SegmentTerminator, ReleaseIndicator).Select(x => parser.ParseSegment(x.Trim())).ToList();
     }
 
     public override string ToString()
