@@ -40,17 +40,20 @@ public class ReadTests
     }
 
     [Fact]
-    public void UnknownTagIsLoggedAndPassedOver()
+    public void UnknownTagAndUnreadableValueAreLoggedAndPassedOver()
     {
         var logger = new Logger();
 
-        var document = RawDocument.LoadFromString("LOC+8'ZZZ+1'EQN+2'", logger);
+        var document = RawDocument.LoadFromString("LOC+8'ZZZ+1'EQN+2'CPS+x+7'", logger);
 
-        Assert.Contains("ZZZ", Assert.Single(logger.Messages));
+        Assert.Equal(2, logger.Messages.Count);
+        Assert.Contains("ZZZ", logger.Messages[0]);
+        Assert.Contains("x", logger.Messages[1]);
         Assert.IsType<LOC>(document.Segments[0]);
         Assert.Null(document.Segments[1]);
         Assert.Equal(2, ((EQN)document.Segments[2]).C523.F6350);
-        Assert.Equal("UNA:+.? '\nLOC+8'\nEQN+2'", document.ToString().ReplaceLineEndings("\n"));
+        Assert.Equal(7, ((CPS)document.Segments[3]).F7166);
+        Assert.Equal("UNA:+.? '\nLOC+8'\nEQN+2'\nCPS+0+7'", document.ToString().ReplaceLineEndings("\n"));
     }
 
     [Fact]

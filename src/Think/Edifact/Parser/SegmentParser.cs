@@ -11,9 +11,7 @@ namespace Think.Edifact.Parser;
 /// </summary>
 public class SegmentParser(IParserLogger logger, IRawDocument document)
 {
-    private readonly Dictionary<string, Type> segmentTypes = document.GetType().Assembly.GetTypes()
-        .Where(t => typeof(ISegment).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface)
-        .ToDictionary(t => t.Name);
+    private Dictionary<string, Type> segmentTypes;
 
     /// <summary>
     /// Returns null for empty text, and for a tag without a segment class, which the logger is told.
@@ -24,6 +22,9 @@ public class SegmentParser(IParserLogger logger, IRawDocument document)
             return null;
 
         var elements = str.Tokenize(document.DataSeparator, document.ReleaseIndicator);
+        segmentTypes ??= document.GetType().Assembly.GetTypes()
+            .Where(t => typeof(ISegment).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface)
+            .ToDictionary(t => t.Name);
         if (!segmentTypes.TryGetValue(elements[0], out var type))
         {
             logger?.Log($"No segment class for tag '{elements[0]}'.");
@@ -99,11 +100,15 @@ public class SegmentParser(IParserLogger logger, IRawDocument document)
                 else if (text.Length > 0)
                     logger?.Log($"'{text}' is not a code of {type.Name}.");
             }
-            else if (text.Length > 0 && type == typeof(string))
+            else if (text.Length == 0)
+            {
+                continue;
+            }
+            else if (type == typeof(string))
             {
                 property.SetValue(target, text);
             }
-            else if (text.Length > 0)
+            else
             {
                 try
                 {
