@@ -57,7 +57,7 @@ public class DateTimePeriodQualifier : SubSegmentBase
             if (DateTime.TryParseExact(
                 s: parts[1],
                 format: F2379 == DataFormat.CCYYMMDDHHMM ? "yyyyMMddHHmm" : "yyyyMMdd",
-                provider: null,
+                provider: CultureInfo.InvariantCulture,
                 style: DateTimeStyles.None,
                 out DateTime t3))
             {
@@ -76,7 +76,8 @@ public class DateTimePeriodQualifier : SubSegmentBase
             (int)F2005,
             document.DataElementSeparator,
             F2380.ToString(
-                F2379 == DataFormat.CCYYMMDDHHMM ? "yyyyMMddHHmm" : "yyyyMMdd"
+                F2379 == DataFormat.CCYYMMDDHHMM ? "yyyyMMddHHmm" : "yyyyMMdd",
+                CultureInfo.InvariantCulture
             ),
             document.DataElementSeparator,
             (int)F2379);

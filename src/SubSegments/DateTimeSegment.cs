@@ -24,7 +24,7 @@ public class DateTimeSegment : SubSegmentBase
         if (DateTime.TryParseExact(
             str,
             $"yyMMdd{document.DataElementSeparator}HHmm",
-            null,
+            CultureInfo.InvariantCulture,
             DateTimeStyles.None,
             out DateTime result))
         {
@@ -32,5 +32,5 @@ public class DateTimeSegment : SubSegmentBase
         }
     }
 
-    public override string ToString(IRawDocument document) => DateTime.ToString($"yyMMdd{document.DataElementSeparator}HHmm");
+    public override string ToString(IRawDocument document) => DateTime.ToString($"yyMMdd{document.DataElementSeparator}HHmm", CultureInfo.InvariantCulture);
 }

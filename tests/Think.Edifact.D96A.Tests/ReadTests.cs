@@ -1,3 +1,4 @@
+using System.Globalization;
 using Think.Edifact.D96A.Segments;
 using Think.Edifact.D96A.Segments.SubSegments;
 using Think.Edifact.Parser;
@@ -92,15 +93,27 @@ public class ReadTests
     [Fact]
     public void DatesReadAndWriteByTheirFormat()
     {
-        const string text = "UNA:+.? '\nUNB+UNOA:3+1:14+2:14+240115:1030+R'\nDTM+133:202401151030:203'\nDTM+132:20240116:102'";
-        var document = RawDocument.LoadFromString(text);
-        var dates = document.Segments.OfType<DTM>().Select(x => x.C507).ToList();
+        var culture = CultureInfo.CurrentCulture;
+        try
+        {
+            foreach (var name in new[] { culture.Name, "da-DK", "th-TH" })
+            {
+                CultureInfo.CurrentCulture = new CultureInfo(name);
+                const string text = "UNA:+.? '\nUNB+UNOA:3+1:14+2:14+240115:1030+R'\nDTM+133:202401151030:203'\nDTM+132:20240116:102'";
+                var document = RawDocument.LoadFromString(text);
+                var dates = document.Segments.OfType<DTM>().Select(x => x.C507).ToList();
 
-        Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 0), document.Segments.OfType<UNB>().Single().S004.DateTime);
-        Assert.Equal(DateTimePeriodQualifier.DateType.TransportMeansDepartureDateTimeEstimated, dates[0].F2005);
-        Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 0), dates[0].F2380);
-        Assert.Equal(DateTimePeriodQualifier.DateType.TransportMeansArrivalDateTimeEstimated, dates[1].F2005);
-        Assert.Equal(new DateTime(2024, 1, 16), dates[1].F2380);
-        Assert.Equal(text, document.ToString().ReplaceLineEndings("\n"));
+                Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 0), document.Segments.OfType<UNB>().Single().S004.DateTime);
+                Assert.Equal(DateTimePeriodQualifier.DateType.TransportMeansDepartureDateTimeEstimated, dates[0].F2005);
+                Assert.Equal(new DateTime(2024, 1, 15, 10, 30, 0), dates[0].F2380);
+                Assert.Equal(DateTimePeriodQualifier.DateType.TransportMeansArrivalDateTimeEstimated, dates[1].F2005);
+                Assert.Equal(new DateTime(2024, 1, 16), dates[1].F2380);
+                Assert.Equal(text, document.ToString().ReplaceLineEndings("\n"));
+            }
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 }
