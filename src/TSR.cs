@@ -21,6 +21,6 @@ public class TSR : Parser.ISegment
     public TransportPriority C537 { get; set; }
 
     [Depending]
-    [Order(3)]
+    [Order(4)]
     public NatureOfCargo C703 { get; set; }
 }

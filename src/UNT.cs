@@ -3,7 +3,7 @@ using Think.Edifact.Parser.Attributes;
 namespace Think.Edifact.D96A.Segments;
 
 /// <summary>
-/// Message trailer segment with two required numeric elements.
+/// Message trailer segment: the number of segments, and the message reference number of UNH.
 /// </summary>
 public class UNT : Parser.ISegment
 {
@@ -13,5 +13,5 @@ public class UNT : Parser.ISegment
 
     [Required]
     [Order(2)]
-    public decimal F0062 { get; set; }
+    public string F0062 { get; set; }
 }

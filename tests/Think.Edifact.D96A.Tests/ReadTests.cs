@@ -26,6 +26,8 @@ public class ReadTests
         Assert.Equal(new DateTime(2024, 6, 1, 12, 0, 0), document.Segments.OfType<UNB>().Single().S004.DateTime);
         Assert.Equal("Ring at gate 2: driver's entrance", document.Segments.OfType<FTX>().First().C108.Value);
         Assert.Equal(Sample.Text.ReplaceLineEndings("\n"), document.ToString().ReplaceLineEndings("\n"));
+        var message = RawDocument.LoadFromString("UNH+ME0001+IFTMIN:D:96A:UN'UNT+2+ME0001'");
+        Assert.Equal("ME0001", message.Segments.OfType<UNT>().Single().F0062);
     }
 
     [Fact]

@@ -51,7 +51,7 @@ public static class Sample
     public const string Text = """
         UNA:+.? '
         UNB+UNOA:3+5790000000001:14+5790000000002:ZZZ+240601:1200+REF0001++++++1'
-        UNH++IFTMIN:D:96A:UN'
+        UNH+1+IFTMIN:D:96A:UN'
         BGM+610::9+ORD-17+9'
         DTM+232:20240304:102'
         DTM+64:202403050800:203'

@@ -41,7 +41,7 @@ public class Document : Parser.Abstraction.Document
         rawDoc.Segments.Add(
             new UNH
             {
-                F0062 = string.Empty,
+                F0062 = "1",
                 S009 = new MessageIdentifier
                 {
                     F0051 = "UN",
@@ -207,7 +207,7 @@ public class Document : Parser.Abstraction.Document
             new UNT
             {
                 F6350 = rawDoc.Segments.Count,
-                F0062 = 1,
+                F0062 = "1",
             }
         );
         rawDoc.Segments.Add(
