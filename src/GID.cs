@@ -1,7 +1,6 @@
 using Think.Edifact.D96A.Segments.SubSegments;
 using Think.Edifact.Parser;
 using Think.Edifact.Parser.Attributes;
-using NaAb = Think.Edifact.Parser.Abstraction;
 
 namespace Think.Edifact.D96A.Segments;
 
@@ -18,15 +17,15 @@ public class GID : ISegment
 
     #region Helpers
     /// <summary>
-    /// Builds the segments for one line item, numbered v: GID, then optional FTX, MEA, DIM, PCI and
-    /// GIN, always closed by SGP with the same number.
+    /// Builds the segments for one line item, numbered lineNumber: GID, then optional FTX, MEA, DIM,
+    /// PCI and GIN, always closed by SGP with the same number.
     /// </summary>
-    internal static IEnumerable<ISegment> CreateLineSegments(int v, NaAb.DocumentLine item)
+    internal static IEnumerable<ISegment> CreateLineSegments(int lineNumber, Parser.Abstraction.DocumentLine item)
     {
         List<ISegment> res = new List<ISegment>();
         res.Add(new GID
         {
-            F1496 = v,
+            F1496 = lineNumber,
             C213_1 = string.IsNullOrEmpty(item.ItemType) ? null : new NumberAndTypeOfPackages
             {
                 F7065 = item.ItemType,
@@ -80,8 +79,8 @@ public class GID : ISegment
             });
         }
 
-        // SGP reuses v, the line number given to GID.
-        res.Add(new SGP() { F7224 = v });
+        // SGP reuses lineNumber, the line number given to GID.
+        res.Add(new SGP() { F7224 = lineNumber });
         return res;
     }
     #endregion
