@@ -40,17 +40,17 @@ public class DateTimePeriodQualifier : SubSegmentBase
         if (parts.Length > 1)
         {
             // 10 Qualifier 1 Mandatory conditional type(an..3)
-            if (int.TryParse(parts[0], out int t1))
+            if (int.TryParse(parts[0], out int qualifier))
             {
-                F2005 = (DateType)t1;
+                F2005 = (DateType)qualifier;
             }
 
             // 12 Qualifier for format 1 Optional conditional type(an..3) 
-            if (parts.Length > 2 && int.TryParse(parts[2], out int t2))
+            if (parts.Length > 2 && int.TryParse(parts[2], out int formatCode))
             {
                 // Read before the value because it decides the pattern used for parts[1]; 203
                 // selects yyyyMMddHHmm.
-                F2379 = (DataFormat)t2;
+                F2379 = (DataFormat)formatCode;
             }
 
             // 11 Date or time or period value 1 Mandatory conditional type(an..35)
@@ -59,9 +59,9 @@ public class DateTimePeriodQualifier : SubSegmentBase
                 format: F2379 == DataFormat.CCYYMMDDHHMM ? "yyyyMMddHHmm" : "yyyyMMdd",
                 provider: CultureInfo.InvariantCulture,
                 style: DateTimeStyles.None,
-                out DateTime t3))
+                out DateTime value))
             {
-                F2380 = t3;
+                F2380 = value;
             }
         }
     }
